@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
+using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using Infoking.BizPeri.Windows.Control;
 
@@ -22,6 +24,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn7;
         private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn8;
         private System.ComponentModel.IContainer components;
+        private DataTable purchases;
 
         public FrmPurchSearch()
 		{
@@ -171,14 +174,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn7,
             this.dataGridTextBoxColumn8});
             this.dataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-            this.dataGridTableStyle1.MappingName = "";
+            this.dataGridTableStyle1.MappingName = "Purchase";
             // 
             // dataGridTextBoxColumn1
             // 
             this.dataGridTextBoxColumn1.Format = "";
             this.dataGridTextBoxColumn1.FormatInfo = null;
             this.dataGridTextBoxColumn1.HeaderText = "产品编号";
-            this.dataGridTextBoxColumn1.MappingName = "";
+            this.dataGridTextBoxColumn1.MappingName = "ProductNo";
             this.dataGridTextBoxColumn1.Width = 135;
             // 
             // dataGridTextBoxColumn2
@@ -186,7 +189,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn2.Format = "";
             this.dataGridTextBoxColumn2.FormatInfo = null;
             this.dataGridTextBoxColumn2.HeaderText = "产品名称";
-            this.dataGridTextBoxColumn2.MappingName = "";
+            this.dataGridTextBoxColumn2.MappingName = "ProductName";
             this.dataGridTextBoxColumn2.Width = 135;
             // 
             // dataGridTextBoxColumn3
@@ -194,7 +197,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn3.Format = "";
             this.dataGridTextBoxColumn3.FormatInfo = null;
             this.dataGridTextBoxColumn3.HeaderText = "产品大类";
-            this.dataGridTextBoxColumn3.MappingName = "";
+            this.dataGridTextBoxColumn3.MappingName = "ProductType";
             this.dataGridTextBoxColumn3.Width = 90;
             // 
             // dataGridTextBoxColumn4
@@ -203,7 +206,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn4.Format = "F2";
             this.dataGridTextBoxColumn4.FormatInfo = null;
             this.dataGridTextBoxColumn4.HeaderText = "采购数量";
-            this.dataGridTextBoxColumn4.MappingName = "";
+            this.dataGridTextBoxColumn4.MappingName = "Quantity";
             this.dataGridTextBoxColumn4.Width = 75;
             // 
             // dataGridTextBoxColumn5
@@ -211,7 +214,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn5.Format = "";
             this.dataGridTextBoxColumn5.FormatInfo = null;
             this.dataGridTextBoxColumn5.HeaderText = "产品备注";
-            this.dataGridTextBoxColumn5.MappingName = "";
+            this.dataGridTextBoxColumn5.MappingName = "ProductMemo";
             this.dataGridTextBoxColumn5.Width = 75;
             // 
             // dataGridTextBoxColumn6
@@ -219,7 +222,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn6.Format = "";
             this.dataGridTextBoxColumn6.FormatInfo = null;
             this.dataGridTextBoxColumn6.HeaderText = "采购单号";
-            this.dataGridTextBoxColumn6.MappingName = "";
+            this.dataGridTextBoxColumn6.MappingName = "PurchNo";
             this.dataGridTextBoxColumn6.Width = 120;
             // 
             // dataGridTextBoxColumn7
@@ -227,7 +230,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn7.Format = "";
             this.dataGridTextBoxColumn7.FormatInfo = null;
             this.dataGridTextBoxColumn7.HeaderText = "参考单号";
-            this.dataGridTextBoxColumn7.MappingName = "";
+            this.dataGridTextBoxColumn7.MappingName = "RefNo";
             this.dataGridTextBoxColumn7.Width = 75;
             // 
             // dataGridTextBoxColumn8
@@ -235,7 +238,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn8.Format = "";
             this.dataGridTextBoxColumn8.FormatInfo = null;
             this.dataGridTextBoxColumn8.HeaderText = "制单日期";
-            this.dataGridTextBoxColumn8.MappingName = "";
+            this.dataGridTextBoxColumn8.MappingName = "BillDate";
             this.dataGridTextBoxColumn8.Width = 75;
             // 
             // ikLabel6
@@ -396,6 +399,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnSearch.Size = new System.Drawing.Size(68, 23);
             this.btnSearch.TabIndex = 18;
             this.btnSearch.Text = "查 询";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // tbProduct2
             // 
@@ -491,6 +495,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.Name = "FrmPurchSearch";
             this.Text = "最新采购查询";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.FrmPurchSearch_Load);
             this.ikPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -500,5 +505,50 @@ namespace EvtaDor.BizPeri.Client.WinUI
         {
 
         }
+
+		private void FrmPurchSearch_Load(object sender, EventArgs e)
+		{
+			DataSet data = new DataSet();
+			data.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Purchase.xml"));
+			purchases = data.Tables["Purchase"];
+			foreach (DataRow row in purchases.DefaultView.ToTable(true, "ProductType").Select("", "ProductType"))
+			{
+				cbType1.Items.Add(row["ProductType"]);
+				cbType2.Items.Add(row["ProductType"]);
+			}
+			dgProduct.DataSource = purchases.Clone();
+		}
+
+		// Each product that meets the criteria, once, with its latest purchase inside the dates.
+		private void btnSearch_Click(object sender, EventArgs e)
+		{
+			DataTable result = purchases.Clone();
+			string lastProduct = null;
+			foreach (DataRow row in purchases.Select("", "ProductNo, BillDate DESC"))
+			{
+				DateTime billDate = ((DateTime)row["BillDate"]).Date;
+				if ((string)row["ProductNo"] == lastProduct
+					|| !InRange((string)row["ProductNo"], tbProduct1.Text, tbProduct2.Text)
+					|| !InRange((string)row["ProductName"], tbPName1.Text, tbPName2.Text)
+					|| !InRange((string)row["ProductType"], cbType1.Text, cbType2.Text)
+					|| (ckDTStart.Checked && billDate < dtStart.Value.Date)
+					|| (ckDTEnd.Checked && billDate > dtEnd.Value.Date))
+				{
+					continue;
+				}
+				result.ImportRow(row);
+				lastProduct = (string)row["ProductNo"];
+			}
+			dgProduct.DataSource = result;
+		}
+
+		// Inclusive; an empty end leaves that side open.
+		private static bool InRange(string value, string from, string to)
+		{
+			from = from.Trim();
+			to = to.Trim();
+			return (from.Length == 0 || string.CompareOrdinal(value, from) >= 0)
+				&& (to.Length == 0 || string.CompareOrdinal(value, to) <= 0);
+		}
 	}
 }

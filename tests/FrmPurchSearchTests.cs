@@ -52,5 +52,49 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 					style.GridColumnStyles.Cast<DataGridColumnStyle>().Select(c => c.HeaderText));
 			}
 		}
+
+		[Fact]
+		public void SearchListsNewestPurchaseOfProductsInsideAllRanges()
+		{
+			using (Form form = Open())
+			{
+				Find<TextBox>(form, "tbProduct1").Text = "P002";
+				Find<TextBox>(form, "tbProduct2").Text = "P006";
+				Find<ComboBox>(form, "cbType1").Text = "包材";
+				Find<ComboBox>(form, "cbType2").Text = "电子";
+				Dates(form, new DateTime(2026, 3, 1, 9, 30, 0), new DateTime(2026, 4, 30));
+				DataTable table = Search(form);
+				Assert.Equal(new[] { "P003", "P004", "P006" }, Column(table, "ProductNo"));
+				Assert.Equal(new[] { "CG20260315-01", "CG20260408-01", "CG20260418-02" }, Column(table, "PurchNo"));
+
+				DataGridTableStyle style = Find<DataGrid>(form, "dgProduct").TableStyles[0];
+				Assert.Equal(table.TableName, style.MappingName);
+				Assert.All(style.GridColumnStyles.Cast<DataGridColumnStyle>(), c => Assert.True(table.Columns.Contains(c.MappingName)));
+
+				Find<TextBox>(form, "tbProduct1").Text = "P999";
+				Assert.Empty(Search(form).Rows);
+			}
+		}
+
+		[Fact]
+		public void SearchWithoutCriteriaListsEachProductOnceWithItsLatestPurchase()
+		{
+			using (Form form = Open())
+			{
+				DataTable table = Search(form);
+				Assert.Equal(new[] { "P001", "P002", "P003", "P004", "P005", "P006", "P007" }, Column(table, "ProductNo"));
+				Assert.Equal("CG20260520-01", table.Rows[0]["PurchNo"]);
+			}
+		}
+
+		[Fact]
+		public void SearchIncludesBothDateEnds()
+		{
+			using (Form form = Open())
+			{
+				Dates(form, new DateTime(2026, 3, 1, 23, 0, 0), new DateTime(2026, 3, 1, 0, 0, 0));
+				Assert.Equal(new[] { "CG20260301-01" }, Column(Search(form), "PurchNo"));
+			}
+		}
 	}
 }
