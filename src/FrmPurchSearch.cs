@@ -389,6 +389,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnEmpty.Size = new System.Drawing.Size(68, 23);
             this.btnEmpty.TabIndex = 19;
             this.btnEmpty.Text = "清 空";
+            this.btnEmpty.Click += new System.EventHandler(this.btnEmpty_Click);
             // 
             // btnSearch
             // 
@@ -549,6 +550,18 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			to = to.Trim();
 			return (from.Length == 0 || string.CompareOrdinal(value, from) >= 0)
 				&& (to.Length == 0 || string.CompareOrdinal(value, to) <= 0);
+		}
+
+		private void btnEmpty_Click(object sender, EventArgs e)
+		{
+			tbProduct1.Text = "";
+			tbProduct2.Text = "";
+			tbPName1.Text = "";
+			tbPName2.Text = "";
+			cbType1.Text = "";
+			cbType2.Text = "";
+			ckDTStart.Checked = false;
+			ckDTEnd.Checked = false;
 		}
 	}
 }

@@ -96,5 +96,24 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				Assert.Equal(new[] { "CG20260301-01" }, Column(Search(form), "PurchNo"));
 			}
 		}
+
+		[Fact]
+		public void ClearEmptiesEveryCriterion()
+		{
+			using (Form form = Open())
+			{
+				string[] fields = { "tbProduct1", "tbProduct2", "tbPName1", "tbPName2", "cbType1", "cbType2" };
+				foreach (string name in fields)
+				{
+					Find<Control>(form, name).Text = "P003";
+				}
+				Find<ComboBox>(form, "cbType1").SelectedIndex = 1;
+				Dates(form, DateTime.Today, DateTime.Today);
+				Find<Button>(form, "btnEmpty").PerformClick();
+				Assert.All(fields, name => Assert.Equal("", Find<Control>(form, name).Text));
+				Assert.False(Find<CheckBox>(form, "ckDTStart").Checked);
+				Assert.False(Find<CheckBox>(form, "ckDTEnd").Checked);
+			}
+		}
 	}
 }
