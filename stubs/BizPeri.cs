@@ -30,12 +30,6 @@ namespace Infoking.BizPeri.Windows.Control
 
 	public class IKExtendGrid : DataGrid
 	{
-		public bool CaptionVisiable
-		{
-			get { return CaptionVisible; }
-			set { CaptionVisible = value; }
-		}
-
 		public bool AutoScroll { get; set; }
 		public int CurrentPage { get; set; }
 		public int DataSourceCount { get; set; }
