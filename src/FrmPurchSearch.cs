@@ -104,7 +104,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dgProduct.AutoScroll = true;
             this.dgProduct.BackColor = System.Drawing.Color.AliceBlue;
             this.dgProduct.CaptionBackColor = System.Drawing.Color.LightSteelBlue;
-            this.dgProduct.CaptionFont = new System.Drawing.Font("SimSun", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
+            this.dgProduct.CaptionFont = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold);
             this.dgProduct.CaptionForeColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dgProduct.CaptionText = "";
             this.dgProduct.CaptionVisible = false;
@@ -128,7 +128,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dgProduct.EnableQuery = true;
             this.dgProduct.EnableRefresh = true;
             this.dgProduct.EnableSort = true;
-            this.dgProduct.Font = new System.Drawing.Font("SimSun", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.dgProduct.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
             this.dgProduct.Location = new System.Drawing.Point(0, 152);
             this.dgProduct.Name = "dgProduct";
             this.dgProduct.ReadOnly = true;
@@ -301,7 +301,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tbPName2.BackColor = System.Drawing.SystemColors.Control;
             this.tbPName2.ButtonVisible = false;
-            this.tbPName2.Font = new System.Drawing.Font("SimSun", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.tbPName2.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
             this.tbPName2.Location = new System.Drawing.Point(320, 32);
             this.tbPName2.Name = "tbPName2";
             this.tbPName2.ReadOnly = false;
@@ -312,7 +312,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tbPName1.BackColor = System.Drawing.SystemColors.Control;
             this.tbPName1.ButtonVisible = false;
-            this.tbPName1.Font = new System.Drawing.Font("SimSun", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.tbPName1.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
             this.tbPName1.Location = new System.Drawing.Point(104, 32);
             this.tbPName1.Name = "tbPName1";
             this.tbPName1.ReadOnly = false;
@@ -405,7 +405,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // tbProduct2
             // 
             this.tbProduct2.BackColor = System.Drawing.SystemColors.Control;
-            this.tbProduct2.Font = new System.Drawing.Font("SimSun", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.tbProduct2.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
             this.tbProduct2.Location = new System.Drawing.Point(320, 8);
             this.tbProduct2.Name = "tbProduct2";
             this.tbProduct2.ReadOnly = false;
@@ -415,7 +415,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // tbProduct1
             // 
             this.tbProduct1.BackColor = System.Drawing.SystemColors.Control;
-            this.tbProduct1.Font = new System.Drawing.Font("SimSun", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.tbProduct1.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
             this.tbProduct1.Location = new System.Drawing.Point(104, 8);
             this.tbProduct1.Name = "tbProduct1";
             this.tbProduct1.ReadOnly = false;
