@@ -46,7 +46,7 @@ namespace Infoking.Common.Windows.Control
 			using (Brush brush = new SolidBrush(color))
 			{
 				format.Alignment = (a & 0x111) != 0 ? StringAlignment.Near : (a & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
-				format.LineAlignment = a < 0x10 ? StringAlignment.Near : a < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+				format.LineAlignment = align < ContentAlignment.MiddleLeft ? StringAlignment.Near : align < ContentAlignment.BottomLeft ? StringAlignment.Center : StringAlignment.Far;
 				graphics.DrawString(text, font, brush, bounds, format);
 			}
 		}
